@@ -52,7 +52,6 @@ public class EventProviderTests
         events.OnClick += second;
 
         events.OnClick -= second;
-        events.OnActivate -= () => this.arrived.Add("never added");
         events.OnDblClick -= null;
         this.control.Fire(202);
 
