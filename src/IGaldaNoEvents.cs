@@ -3,14 +3,14 @@ namespace GaldaNo {
     
     
     /// <summary>
-    /// Dispatch-only event source interface (InterfaceType 2 is InterfaceIsIDispatch), so the
+    /// Dispatch-only event source interface (InterfaceIsIDispatch), so the
     /// control fires these by DISPID, not by vtable slot. Method order here does not matter, but
     /// every DispId must match the control's type library or the handler is never reached.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("74D9E85A-6BB3-4AD2-AFDE-A8D8F487D4D0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGaldaNoEvents {
         
         /// <summary>
