@@ -59,11 +59,11 @@ namespace GaldaNo {
             this.m_OnDeactivateDelegate?.Invoke();
         }
 
-        public void OnKeyPress(ref short a)
+        public void OnKeyPress(ref short Key)
         {
-            // a is passed by ref, so a value a handler writes to it goes back to the caller of
+            // Key is passed by ref, so a value a handler writes to it goes back to the caller of
             // OnKeyPress.
-            this.m_OnKeyPressDelegate?.Invoke(ref a);
+            this.m_OnKeyPressDelegate?.Invoke(ref Key);
         }
 
         public void OnPaint()
